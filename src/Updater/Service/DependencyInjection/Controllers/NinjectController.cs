@@ -1,0 +1,52 @@
+using System;
+using Ninject;
+using Ninject.Modules;
+
+namespace App.DependencyInjection.Controllers
+{
+    public class NinjectController: IDisposable
+    {
+        private readonly NinjectModule Module;
+        
+        public IKernel Kernel { get; private set; }
+        
+        public NinjectController(NinjectModule modul)
+        {
+            Module = modul;
+            ResetModule();
+        }
+
+        public void ResetModule()
+        {
+            Kernel = new StandardKernel(Module);
+        }
+
+        public void SetModule(NinjectModule ninjectModule)
+        {
+            Kernel = new StandardKernel(ninjectModule);
+        }
+
+        #region IDisposable implementation
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        protected virtual void Dispose(bool disposing) 
+        {
+            if (disposing)
+            {
+                Module?.Dispose();
+            }
+        }
+
+        ~NinjectController()
+        {
+            Dispose(false);
+        }
+
+        #endregion
+    }
+}

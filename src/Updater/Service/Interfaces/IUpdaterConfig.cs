@@ -1,0 +1,9 @@
+namespace App.Interfaces
+{
+    public interface IUpdaterConfig
+    {
+        bool ExtendedLogging { get; set; }
+        string MachineToken { get; set; }
+        string PluginsFolderPath { get; set; }
+    }
+}
